@@ -32,5 +32,13 @@ namespace Stride.Core.DataSerializers
             this.Stride_Rendering_RenderGroupMaskSerializer = Stride.Core.Serialization.MemberSerializer<Stride.Rendering.RenderGroupMask>.Create(serializerSelector, true);
             this.Stride_Rendering_RenderStageSerializer = Stride.Core.Serialization.MemberSerializer<global::Stride.Rendering.RenderStage>.Create(serializerSelector, true);
         }
+
+        public override void Serialize(ref Stride.CommunityToolkit.Rendering.DebugShapes.ImmediateDebugRenderStageSelector obj, Stride.Core.Serialization.ArchiveMode mode, Stride.Core.Serialization.SerializationStream stream)
+        {
+            Stride.Rendering.RenderStageSelector parent = obj;
+            this.parentSerializer.Serialize(ref parent, mode, stream);
+            this.Stride_Rendering_RenderGroupMaskSerializer.Serialize(ref obj.RenderGroup, mode, stream);
+            this.Stride_Rendering_RenderStageSerializer.Serialize(ref obj.RenderStage, mode, stream);
+        }
     }
 }

@@ -7,6 +7,6 @@ internal class Module
     /// <summary>
     /// Runs when the assembly loads, registering it in the assets category before any lookup.
     /// </summary>
-    [Core.ModuleInitializer]
+    [System.Runtime.CompilerServices.ModuleInitializer]
     public static void Initialize() => AssemblyRegistry.Register(typeof(Module).Assembly, AssemblyCommonCategories.Assets);
 }

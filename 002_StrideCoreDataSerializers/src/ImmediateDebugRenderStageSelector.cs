@@ -1,0 +1,9 @@
+using Stride.Rendering;
+
+namespace Stride.CommunityToolkit.Rendering.DebugShapes;
+
+public class ImmediateDebugRenderStageSelector : RenderStageSelector
+{
+    public RenderGroupMask RenderGroup;
+    public RenderStage RenderStage;
+}
