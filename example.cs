@@ -1,5 +1,5 @@
-#:project 001_StrideBepuPhysics
-#:project 002_StrideCoreDataSerializers
+#:project StrideBepuPhysics
+#:project StrideCoreDataSerializers
 using BepuPhysics;
 using Stride.BepuPhysics;
 using Stride.BepuPhysics._2D;
