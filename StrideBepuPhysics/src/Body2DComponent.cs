@@ -1,4 +1,5 @@
 using BepuPhysics;
+using BepuPhysics.Collidables;
 using Stride.Core;
 using Stride.Core.Mathematics;
 using Stride.Engine;
@@ -33,7 +34,7 @@ public class Body2DComponent : BodyComponent
     }
 
     protected override void AttachInner(RigidPose containerPose, BodyInertia shapeInertia,
-        global::BepuPhysics.Collidables.TypedIndex shapeIndex)
+        TypedIndex shapeIndex)
     {
         base.AttachInner(containerPose, shapeInertia, shapeIndex);
 
