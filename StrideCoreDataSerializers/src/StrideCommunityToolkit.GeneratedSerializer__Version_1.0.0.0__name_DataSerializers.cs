@@ -14,7 +14,7 @@ namespace Stride.Core.DataSerializers
         /// </summary>
         private Stride.Core.Serialization.DataSerializer<Stride.Rendering.RenderStageSelector> parentSerializer;
         private Stride.Core.Serialization.DataSerializer<Stride.Rendering.RenderGroupMask> Stride_Rendering_RenderGroupMaskSerializer;
-        private Stride.Core.Serialization.DataSerializer<global::Stride.Rendering.RenderStage> Stride_Rendering_RenderStageSerializer;
+        private Stride.Core.Serialization.DataSerializer<Stride.Rendering.RenderStage> Stride_Rendering_RenderStageSerializer;
 
         public StrideCommunityToolkitRenderingDebugShapes_ImmediateDebugRenderStageSelectorSerializer()
         {
@@ -30,7 +30,7 @@ namespace Stride.Core.DataSerializers
             // The true argument is passed to MemberSerializer.Create for both member serializers,
             // for the RenderGroupMask field and the RenderStage reference alike.
             this.Stride_Rendering_RenderGroupMaskSerializer = Stride.Core.Serialization.MemberSerializer<Stride.Rendering.RenderGroupMask>.Create(serializerSelector, true);
-            this.Stride_Rendering_RenderStageSerializer = Stride.Core.Serialization.MemberSerializer<global::Stride.Rendering.RenderStage>.Create(serializerSelector, true);
+            this.Stride_Rendering_RenderStageSerializer = Stride.Core.Serialization.MemberSerializer<Stride.Rendering.RenderStage>.Create(serializerSelector, true);
         }
 
         public override void Serialize(ref Stride.CommunityToolkit.Rendering.DebugShapes.ImmediateDebugRenderStageSelector obj, Stride.Core.Serialization.ArchiveMode mode, Stride.Core.Serialization.SerializationStream stream)
